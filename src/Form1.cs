@@ -400,8 +400,8 @@ namespace MyBox
 
                 MessageBox.Show("增加成功!");
                 grpAddMain.Visible = false;
-                CreateGame(false);
                 this.GameSave();
+                CreateGame(false);
 
             }
 
