@@ -573,7 +573,7 @@ namespace MyBox
         /// </summary>
         private void ntiMain_DoubleClick(object sender, EventArgs e)
         {
-            if (this.WindowState == FormWindowState.Minimized)
+            if (this.WindowState == FormWindowState.Minimized || !this.Visible)
             {
                 this.Visible = true;
                 this.WindowState = FormWindowState.Normal;
