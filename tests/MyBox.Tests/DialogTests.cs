@@ -8,18 +8,8 @@ namespace MyBox.Tests
     using Xunit;
     #endregion
 
-    public class DialogTests : AppFolder
+    public class DialogTests : MainWindow
     {
-        readonly MainForm mf = new MainForm();
-        readonly Dialogs dlg = new Dialogs();
-
-        public override void Dispose()
-        {
-            dlg.Dispose();
-            mf.Dispose();
-            base.Dispose();
-        }
-
         /// <summary>
         /// 从主界面的菜单打开对话框,在其中操作后关闭
         /// </summary>

@@ -9,21 +9,11 @@ namespace MyBox.Tests
     using Xunit;
     #endregion
 
-    public class MainFormTests : AppFolder
+    public class MainFormTests : MainWindow
     {
-        readonly MainForm mf = new MainForm();
-        readonly Dialogs dlg = new Dialogs();
-
         public MainFormTests()
         {
             mf.Show();
-        }
-
-        public override void Dispose()
-        {
-            dlg.Dispose();
-            mf.Dispose();
-            base.Dispose();
         }
 
         PictureBox Icon(Panel panel, string name)

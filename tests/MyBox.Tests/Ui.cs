@@ -108,4 +108,20 @@ namespace MyBox.Tests
             File.Delete("FileList.dat");
         }
     }
+
+    /// <summary>
+    /// 主界面和回答它的对话框
+    /// </summary>
+    public abstract class MainWindow : AppFolder
+    {
+        protected readonly MainForm mf = new MainForm();
+        internal readonly Dialogs dlg = new Dialogs();
+
+        public override void Dispose()
+        {
+            dlg.Dispose();
+            mf.Dispose();
+            base.Dispose();
+        }
+    }
 }
