@@ -98,8 +98,6 @@ namespace MyBox.Tests
         }
         public virtual void Dispose()
         {
-            GC.Collect();//在X显示还在时终结窗体和图标,免得测试进程退出时卡在终结器中
-            GC.WaitForPendingFinalizers();
             Clean();
         }
         static void Clean()
