@@ -49,14 +49,14 @@ namespace MyBox
 
         #region 通过win32API加载文件图标 FromHandle
         [DllImport("shell32.dll", EntryPoint = "ExtractAssociatedIcon")]
-        private static extern IntPtr ExtractAssociatedIconA(IntPtr hInst, [MarshalAs(UnmanagedType.LPStr)] string lpIconPath, ref int lpiIcon);
+        private static extern IntPtr ExtractAssociatedIconA(IntPtr hInst, [MarshalAs(UnmanagedType.LPStr)] StringBuilder lpIconPath, ref int lpiIcon);
         public static System.Drawing.Icon ExtractAssociatedIcon(String fileName)
         {
             if (System.IO.File.Exists(fileName) || System.IO.Directory.Exists(fileName))
             {
 
                 int ico = 0;
-                IntPtr i = ExtractAssociatedIconA(new IntPtr(0), fileName, ref ico);
+                IntPtr i = ExtractAssociatedIconA(new IntPtr(0), new StringBuilder(fileName, 260), ref ico);//路径缓冲区:API会写回图标所在文件的路径
                 if (!i.Equals(IntPtr.Zero))
                 {
                     return System.Drawing.Icon.FromHandle(i);
@@ -182,7 +182,7 @@ namespace MyBox
                 }
                 if (f == true)
                 {
-                    Bitmap pic_size = ioc.ToBitmap();
+                    Bitmap pic_size = ioc == null ? null : ioc.ToBitmap();//没有图标时不显示图标
 
                     if (ispwd)
                     {
