@@ -37,7 +37,7 @@ namespace MyBox
                 case WM_NCLBUTTONDBLCLK:
                     {
                         if ((int)m.Result == WM_NCLBUTTONDBLCLK)
-                            m.Result = (IntPtr)((int)0xA1);
+                            m.Result = (IntPtr)0xA1;
                         break;
                     }
                 default:
@@ -133,8 +133,8 @@ namespace MyBox
                 else
                 {
                     MessageBox.Show("配置文件不存在！所有信息已重置！");
-                    gm.saveSet(Application.StartupPath.ToString());
-                    gm.save(Application.StartupPath.ToString());
+                    gm.saveSet(Application.StartupPath);
+                    gm.save(Application.StartupPath);
                 }
                 MainSet();
                 CreateGame(false);
@@ -198,12 +198,12 @@ namespace MyBox
                     pic.MouseEnter += new EventHandler(this.picGame_MouseEnter);
                     pic.MouseLeave += new EventHandler(this.picGame_MouseLeave);
                     pic.BackColor = System.Drawing.Color.Transparent;
-                    pic.Tag = gm.Info[key].Name.ToString();
+                    pic.Tag = gm.Info[key].Name;
                     pic.BackgroundImage = pic_size;
                     pic.BackgroundImageLayout = ImageLayout.Center;
                     pic.ContextMenuStrip = this.cmsGame;
 
-                    lblText.Text = gm.Info[key].Name.ToString();
+                    lblText.Text = gm.Info[key].Name;
                     lblText.Location = new Point(pic.Location.X - 13, pic.Location.Y + 50);
                     lblText.BackColor = Color.Transparent;
                     lblText.Size = new Size(pic.Size.Width + 30, lblText.Size.Height);
@@ -278,7 +278,7 @@ namespace MyBox
         /// </summary> 
         private void OpenGame(string key)
         {
-            string path = gm.Info[key].Path.ToString();
+            string path = gm.Info[key].Path;
             try
             {
                 if (File.Exists(path))
@@ -325,7 +325,7 @@ namespace MyBox
         /// </summary>
         private void GameSave()
         {
-            gm.save(Application.StartupPath.ToString());
+            gm.save(Application.StartupPath);
         }
         /// <summary>
         /// 描述文件路径
@@ -452,9 +452,9 @@ namespace MyBox
         {
             if (e.KeyCode == Keys.Enter && tsmitxtName.Text.Trim() != "" && open)
             {
-                if (gm.Info.ContainsKey(tsmitxtName.Text.Trim().ToString()))
+                if (gm.Info.ContainsKey(tsmitxtName.Text.Trim()))
                 {
-                    this.OpenGame(tsmitxtName.Text.Trim().ToString());
+                    this.OpenGame(tsmitxtName.Text.Trim());
                 }
                 else
                 {
